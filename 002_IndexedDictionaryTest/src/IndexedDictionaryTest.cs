@@ -1,5 +1,6 @@
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using IndexedDictionary;
+using System.Collections.Generic;
 
 namespace IndexedDictionaryTest
 {
@@ -125,6 +126,156 @@ namespace IndexedDictionaryTest
                 Assert.AreEqual(dic.GetKeyByIndex(itemIndex), KEY_STRING + testParam);
                 Assert.AreEqual(dic[itemIndex], testParam * testItemNum);
             }
+        }
+
+        #region Jobs
+        [TestMethod]
+        public void IndexedDictionaryCreateTest()
+        {
+            IndexedDictionary<string, int> plain = new IndexedDictionary<string, int>();
+            IndexedDictionary<string, int> strict = new IndexedDictionary<string, int>(true, true);
+
+            Assert.IsFalse(plain.ReplaceDuplicateKeys);
+            Assert.IsFalse(plain.ThrowErrorOnInvalidRemove);
+            Assert.IsTrue(strict.ReplaceDuplicateKeys);
+            Assert.IsTrue(strict.ThrowErrorOnInvalidRemove);
+            // An int key would make this[TKey] and this[int] the same call.
+            Assert.ThrowsExactly<IndexedDictionaryException>(() => new IndexedDictionary<int, int>());
+        }
+
+        [TestMethod]
+        public void IndexedDictionaryAddTest()
+        {
+            IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
+            dic.Add("a", 1);
+            dic.Add("c", 3);
+            dic.AddAt(1, "b", 2);
+            Assert.AreEqual("a,b,c", string.Join(",", Keys(dic)));
+            Assert.ThrowsExactly<System.ArgumentException>(() => dic.Add("a", 9));
+            Assert.AreEqual(1, dic["a"]);
+
+            IndexedDictionary<string, int> replacing = new IndexedDictionary<string, int>(true, false);
+            replacing.Add("a", 1);
+            replacing.Add("b", 2);
+            replacing.Add("a", 9);
+            Assert.AreEqual("b,a", string.Join(",", Keys(replacing)));
+            replacing.AddAt(0, "a", 8);
+            Assert.AreEqual("a,b", string.Join(",", Keys(replacing)));
+            Assert.AreEqual(8, replacing[0]);
+            Assert.AreEqual(2, replacing.Count);
+        }
+
+        [TestMethod]
+        public void IndexedDictionaryRemoveTest()
+        {
+            IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
+            dic.Add("a", 1);
+            dic.Add("b", 2);
+            dic.Add("c", 3);
+            dic.RemoveAt(1);
+            dic.Remove("missing");
+            Assert.AreEqual("a,c", string.Join(",", Keys(dic)));
+            Assert.IsFalse(dic.ContainsKey("b"));
+            dic.Remove("a");
+            Assert.AreEqual("c", dic.GetKeyByIndex(0));
+            Assert.AreEqual(1, dic.Count);
+
+            IndexedDictionary<string, int> strict = new IndexedDictionary<string, int>(false, true);
+            strict.Add("a", 1);
+            Assert.ThrowsExactly<IndexedDictionaryException>(() => strict.Remove("missing"));
+            Assert.ThrowsExactly<IndexedDictionaryException>(() => strict.RemoveAt(1));
+            Assert.AreEqual(1, strict.Count);
+        }
+
+        [TestMethod]
+        public void IndexedDictionaryLookupTest()
+        {
+            IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
+            dic.Add("a", 1);
+            dic.Add("b", 2);
+            dic["a"] = 10;
+            dic[1] = 20;
+            Assert.AreEqual(10, dic[0]);
+            Assert.AreEqual(20, dic["b"]);
+            // Entries come in only through Add, so keys and positions stay in step.
+            Assert.ThrowsExactly<IndexedDictionaryException>(() => dic["c"] = 3);
+            Assert.AreEqual(2, dic.Count);
+        }
+
+        [TestMethod]
+        public void IndexedDictionaryGetIndexNoMatchTest()
+        {
+            IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
+            dic.Add("a", 1);
+            dic.Add("ab", 2);
+            Assert.AreEqual(0, dic.GetIndex(s => s.StartsWith("a")));
+            Assert.AreEqual(-1, dic.GetIndex(s => s == "z"));
+        }
+
+        [TestMethod]
+        public void IndexedDictionaryContainsTest()
+        {
+            IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
+            dic.Add("a", 1);
+            Assert.IsTrue(dic.Contains("a"));
+            Assert.IsTrue(dic.ContainsKey("a"));
+            Assert.IsFalse(dic.Contains("b"));
+            Assert.IsFalse(dic.ContainsKey("b"));
+        }
+
+        [TestMethod]
+        public void IndexedDictionaryClearTest()
+        {
+            IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
+            dic.Add("a", 1);
+            dic.Add("b", 2);
+            dic.Clear();
+            Assert.AreEqual(0, dic.Count);
+            Assert.AreEqual(-1, dic.GetIndex(s => true));
+            dic.Add("b", 3);
+            Assert.AreEqual(3, dic[0]);
+        }
+
+        [TestMethod]
+        public void IndexedDictionaryEventsTest()
+        {
+            IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
+            List<string> raised = new List<string>();
+            bool stop = false;
+            dic.BeforeAdd += (s, e) => { raised.Add("BeforeAdd " + e.Key + "=" + e.Value); e.Bubble = !stop; };
+            dic.AfterAdd += (s, e) => raised.Add("AfterAdd " + e.Key + "=" + dic[e.Key]);
+            dic.BeforeRemove += (s, e) => { raised.Add("BeforeRemove " + e.Key + "=" + e.Value); e.Bubble = !stop; };
+            dic.AfterRemove += (s, e) => raised.Add("AfterRemove " + e.Key + "=" + e.Value + " " + dic.ContainsKey(e.Key));
+            dic.BeforeClear += (s, e) => { raised.Add("BeforeClear"); e.Bubble = !stop; };
+            dic.AfterClear += (s, e) => raised.Add("AfterClear " + dic.Count);
+
+            dic.Add("a", 1);
+            dic.Add("b", 2);
+            dic.Remove("a");
+            dic.Clear();
+            Assert.AreEqual("BeforeAdd a=1|AfterAdd a=1|BeforeAdd b=2|AfterAdd b=2|BeforeRemove a=1|AfterRemove a=1 False|BeforeClear|AfterClear 0",
+                string.Join("|", raised.ToArray()));
+
+            // A Before handler that sets Bubble to false stops the change, and no After event follows.
+            dic.Add("c", 3);
+            stop = true;
+            raised.Clear();
+            dic.Add("d", 4);
+            dic.RemoveAt(0);
+            dic.Clear();
+            Assert.AreEqual("BeforeAdd d=4|BeforeRemove c=3|BeforeClear", string.Join("|", raised.ToArray()));
+            Assert.AreEqual("c", string.Join(",", Keys(dic)));
+        }
+        #endregion
+
+        private static string[] Keys(IndexedDictionary<string, int> dic)
+        {
+            string[] keys = new string[dic.Count];
+            for (int i = 0; i < keys.Length; ++i)
+            {
+                keys[i] = dic.GetKeyByIndex(i);
+            }
+            return keys;
         }
     }
 }
