@@ -268,6 +268,103 @@ namespace IndexedDictionaryTest
         }
         #endregion
 
+        #region Accessors
+        [TestMethod]
+        public void IndexedDictionaryAccessorTest()
+        {
+            IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
+            IndexedDictionary_Accessor<string, int> acc = IndexedDictionary_Accessor<string, int>.AttachShadow(dic);
+            acc.Add("a", 1);
+            acc.AddAt(0, "b", 2);
+            acc.Add("c", 3);
+            acc["a"] = 10;
+            acc[0] = 20;
+            Assert.AreEqual("b,a,c", string.Join(",", Keys(dic)));
+            Assert.AreEqual(20, dic["b"]);
+            Assert.AreEqual(10, dic[1]);
+            Assert.IsTrue(acc.Contains("a") && acc.ContainsKey("b"));
+            Assert.AreEqual(2, acc.GetIndex(s => s == "c"));
+            acc.Remove("b");
+            acc.RemoveAt(1);
+            Assert.AreEqual("a", string.Join(",", acc.m_col.ToArray()));
+
+            // Fields read and written through the accessor change what the dictionary does.
+            acc.m_col = new List<string>(new string[] { "x" });
+            Assert.AreEqual("x", dic.GetKeyByIndex(0));
+            acc.m_col = new List<string>(new string[] { "a" });
+            Assert.IsFalse(acc.m_bReplaceDuplicateKeys || acc.ReplaceDuplicateKeys);
+            acc.m_bReplaceDuplicateKeys = true;
+            Assert.IsTrue(dic.ReplaceDuplicateKeys);
+            dic.Add("a", 5);
+            Assert.AreEqual(5, dic[0]);
+            acc.m_bThrowErrorOnInvalidRemove = true;
+            Assert.IsTrue(acc.ThrowErrorOnInvalidRemove && acc.m_bThrowErrorOnInvalidRemove);
+            Assert.ThrowsExactly<IndexedDictionaryException>(() => acc.Remove("missing"));
+
+            // An add_/remove_ pair: the handler stops the clear until it is removed.
+            DictionaryBeforeClearDelegate keep = (s, e) => e.Bubble = false;
+            acc.add_BeforeClear(keep);
+            acc.Clear();
+            Assert.AreEqual(1, dic.Count);
+            acc.remove_BeforeClear(keep);
+            acc.Clear();
+            Assert.AreEqual(0, dic.Count);
+
+            Assert.ThrowsExactly<IndexedDictionaryException>(() => IndexedDictionary_Accessor<int, int>.ValidateKeyType());
+        }
+
+        [TestMethod]
+        public void OtherAccessorsTest()
+        {
+            // Setting _value through the accessor in BeforeAdd changes what Add stores.
+            IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
+            dic.BeforeAdd += (s, e) => DictionaryBeforeEventArgs_Accessor<string, int>.AttachShadow(e)._value = 99;
+            dic.Add("a", 1);
+            Assert.AreEqual(99, dic["a"]);
+
+            DictionaryBeforeEventArgs<string, int> before = new DictionaryBeforeEventArgs<string, int>("k", 1);
+            DictionaryBeforeEventArgs_Accessor<string, int> beforeAcc = DictionaryBeforeEventArgs_Accessor<string, int>.AttachShadow(before);
+            beforeAcc._key = "k2";
+            beforeAcc._value = 2;
+            beforeAcc.Bubble = false;
+            Assert.AreEqual("k2", before.Key);
+            Assert.AreEqual(2, before.Value);
+            Assert.IsFalse(before.Bubble || beforeAcc._bubble);
+            beforeAcc._bubble = true;
+            Assert.IsTrue(beforeAcc.Bubble);
+
+            DictionaryBeforeClearEventArgs clear = new DictionaryBeforeClearEventArgs();
+            DictionaryBeforeClearEventArgs_Accessor clearAcc = DictionaryBeforeClearEventArgs_Accessor.AttachShadow(clear);
+            clearAcc._bubble = false;
+            Assert.IsFalse(clear.Bubble || clearAcc.Bubble);
+            clearAcc.Bubble = true;
+            Assert.IsTrue(clear.Bubble);
+
+            // Each delegate accessor runs its delegate through Invoke and through BeginInvoke + EndInvoke.
+            int calls = 0;
+            DictionaryBeforeDelegate_Accessor<string, int> beforeDel = DictionaryBeforeDelegate_Accessor<string, int>.AttachShadow(
+                new DictionaryBeforeDelegate<string, int>((s, e) => calls++));
+            beforeDel.Invoke(this, before);
+            beforeDel.EndInvoke(beforeDel.BeginInvoke(this, before, null, null));
+            DictionaryAfterDelegate_Accessor<string, int> afterDel = DictionaryAfterDelegate_Accessor<string, int>.AttachShadow(
+                new DictionaryAfterDelegate<string, int>((s, e) => calls++));
+            afterDel.Invoke(this, before);
+            afterDel.EndInvoke(afterDel.BeginInvoke(this, before, null, null));
+            DictionaryBeforeClearDelegate_Accessor beforeClearDel = DictionaryBeforeClearDelegate_Accessor.AttachShadow(
+                new DictionaryBeforeClearDelegate((s, e) => calls++));
+            beforeClearDel.Invoke(this, clear);
+            beforeClearDel.EndInvoke(beforeClearDel.BeginInvoke(this, clear, null, null));
+            DictionaryAfterClearDelegate_Accessor afterClearDel = DictionaryAfterClearDelegate_Accessor.AttachShadow(
+                new DictionaryAfterClearDelegate((s, e) => calls++));
+            afterClearDel.Invoke(this, System.EventArgs.Empty);
+            afterClearDel.EndInvoke(afterClearDel.BeginInvoke(this, System.EventArgs.Empty, null, null));
+            Assert.AreEqual(8, calls);
+
+            IndexedDictionaryException ex = new IndexedDictionaryException("x");
+            Assert.AreSame(ex, IndexedDictionaryException_Accessor.AttachShadow(ex).Target);
+        }
+        #endregion
+
         private static string[] Keys(IndexedDictionary<string, int> dic)
         {
             string[] keys = new string[dic.Count];
