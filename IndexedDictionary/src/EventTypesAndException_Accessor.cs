@@ -71,7 +71,7 @@ namespace IndexedDictionary
         [ShadowingAttribute("Invoke@2")]
         public virtual void Invoke(object sender, global::IndexedDictionary.DictionaryBeforeClearEventArgs e)
         {
-            ((PrivateObject) m_privateObject).Invoke("Invoke", new System.Type[] {
+            m_privateObject.Invoke("Invoke", new System.Type[] {
                         typeof(object),
                         typeof(global::IndexedDictionary.DictionaryBeforeClearEventArgs)}, new object[] {
                         ((sender is BaseShadow) ? ((sender as BaseShadow).Target) : (sender)),
@@ -91,7 +91,7 @@ namespace IndexedDictionary
         {
             // The sender and state object are unwrapped when they are shadows, but the callback
             // and e are passed as given; the returned IAsyncResult is what EndInvoke expects.
-            return (global::System.IAsyncResult)((PrivateObject) m_privateObject).Invoke("BeginInvoke", new System.Type[] {
+            return (global::System.IAsyncResult)m_privateObject.Invoke("BeginInvoke", new System.Type[] {
                         typeof(object),
                         typeof(global::IndexedDictionary.DictionaryBeforeClearEventArgs),
                         typeof(global::System.AsyncCallback),
@@ -109,7 +109,7 @@ namespace IndexedDictionary
         [ShadowingAttribute("EndInvoke@1")]
         public virtual void EndInvoke(System.IAsyncResult result)
         {
-            ((PrivateObject) m_privateObject).Invoke("EndInvoke", new System.Type[] {
+            m_privateObject.Invoke("EndInvoke", new System.Type[] {
                         typeof(System.IAsyncResult)}, new object[] {
                         result});
         }
@@ -178,7 +178,7 @@ namespace IndexedDictionary
         [ShadowingAttribute("Invoke@2")]
         public virtual void Invoke(object sender, global::System.EventArgs e)
         {
-            ((PrivateObject) m_privateObject).Invoke("Invoke", new System.Type[] {
+            m_privateObject.Invoke("Invoke", new System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)}, new object[] {
                         ((sender is BaseShadow) ? ((sender as BaseShadow).Target) : (sender)),
@@ -198,7 +198,7 @@ namespace IndexedDictionary
         {
             // Sender and state are unwrapped from shadows so the real delegate sees the underlying
             // objects; the event args are passed unchanged.
-            return (global::System.IAsyncResult)((PrivateObject) m_privateObject).Invoke("BeginInvoke", new System.Type[] {
+            return (global::System.IAsyncResult)m_privateObject.Invoke("BeginInvoke", new System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs),
                         typeof(global::System.AsyncCallback),
@@ -216,7 +216,7 @@ namespace IndexedDictionary
         [ShadowingAttribute("EndInvoke@1")]
         public virtual void EndInvoke(System.IAsyncResult result)
         {
-            ((PrivateObject) m_privateObject).Invoke("EndInvoke", new System.Type[] {
+            m_privateObject.Invoke("EndInvoke", new System.Type[] {
                         typeof(System.IAsyncResult)}, new object[] {
                         result});
         }
@@ -293,7 +293,7 @@ namespace IndexedDictionary
             // field receives the real object rather than the wrapper.
             set
             {
-                ((PrivateObject) m_privateObject).SetField("_value", ((value is BaseShadow) ? ((value as BaseShadow).Target) : (value)));
+                m_privateObject.SetField("_value", ((value is BaseShadow) ? ((value as BaseShadow).Target) : (value)));
             }
         }
 
@@ -307,7 +307,7 @@ namespace IndexedDictionary
             // its underlying object.
             set
             {
-                ((PrivateObject) m_privateObject).SetField("_key", ((value is BaseShadow) ? ((value as BaseShadow).Target) : (value)));
+                m_privateObject.SetField("_key", ((value is BaseShadow) ? ((value as BaseShadow).Target) : (value)));
             }
         }
     }
@@ -387,13 +387,13 @@ namespace IndexedDictionary
             get
             {
                 // Empty type and argument arrays select the parameterless getter overload.
-                return (bool)((PrivateObject) m_privateObject).Invoke("get_Bubble", new System.Type[0], new object[0]);
+                return (bool)m_privateObject.Invoke("get_Bubble", new System.Type[0], new object[0]);
             }
             // Calls the setter method by name, so any checks in set_Bubble apply.
             [ShadowingAttribute("set_Bubble@1")]
             set
             {
-                ((PrivateObject) m_privateObject).Invoke("set_Bubble", new System.Type[] {
+                m_privateObject.Invoke("set_Bubble", new System.Type[] {
                             typeof(bool)}, new object[] {
                             value});
             }
@@ -410,12 +410,12 @@ namespace IndexedDictionary
             {
                 // The cast assumes the field is a bool; a different field type throws
                 // InvalidCastException here.
-                return (bool)((PrivateObject) m_privateObject).GetField("_bubble");
+                return (bool)m_privateObject.GetField("_bubble");
             }
             // Writes the field directly, skipping whatever set_Bubble does.
             set
             {
-                ((PrivateObject) m_privateObject).SetField("_bubble", value);
+                m_privateObject.SetField("_bubble", value);
             }
         }
     }
@@ -485,13 +485,13 @@ namespace IndexedDictionary
             get
             {
                 // Empty arrays pick the parameterless getter.
-                return (bool)((PrivateObject) m_privateObject).Invoke("get_Bubble", new System.Type[0], new object[0]);
+                return (bool)m_privateObject.Invoke("get_Bubble", new System.Type[0], new object[0]);
             }
             // Invokes the setter method by name with a single bool argument.
             [ShadowingAttribute("set_Bubble@1")]
             set
             {
-                ((PrivateObject) m_privateObject).Invoke("set_Bubble", new System.Type[] {
+                m_privateObject.Invoke("set_Bubble", new System.Type[] {
                             typeof(bool)}, new object[] {
                             value});
             }
@@ -507,12 +507,12 @@ namespace IndexedDictionary
             get
             {
                 // Cast fails if the field is not a bool.
-                return (bool)((PrivateObject) m_privateObject).GetField("_bubble");
+                return (bool)m_privateObject.GetField("_bubble");
             }
             // Direct field write, skipping the property setter.
             set
             {
-                ((PrivateObject) m_privateObject).SetField("_bubble", value);
+                m_privateObject.SetField("_bubble", value);
             }
         }
     }
