@@ -24,8 +24,7 @@ namespace IndexedDictionary
             // Please note that the reference to PrivateType is resolved using the funtion Type.GetType(string). 
             // Thus if the full assembly name is required.
             System.Type genericType = typeof(DictionaryAfterDelegate_Accessor<,>);
-            System.Type genericTypeInstance;
-            genericTypeInstance = genericType.MakeGenericType(typeof(TKey), typeof(TValue));
+            System.Type genericTypeInstance = genericType.MakeGenericType(typeof(TKey), typeof(TValue));
             // Resolved once per closed generic pair, on first use of this accessor.
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyFilePath, GetTargetType(genericTypeInstance).FullName);
         }
@@ -101,8 +100,7 @@ namespace IndexedDictionary
             paramValues0[3] = (@object is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)@object).Target : @object;
             // As with the before delegate, this relies on .NET Framework support for asynchronous
             // delegates.
-            System.IAsyncResult results = (System.IAsyncResult) m_privateObject.Invoke(@"BeginInvoke", paramTypes0, paramValues0);
-            return results;
+            return (System.IAsyncResult) m_privateObject.Invoke(@"BeginInvoke", paramTypes0, paramValues0);
         }
         #endregion
         

@@ -24,8 +24,7 @@ namespace IndexedDictionary
             // Please note that the reference to PrivateType is resolved using the funtion Type.GetType(string). 
             // Thus if the full assembly name is required.
             System.Type genericType = typeof(DictionaryBeforeDelegate_Accessor<,>);
-            System.Type genericTypeInstance;
-            genericTypeInstance = genericType.MakeGenericType(typeof(TKey), typeof(TValue));
+            System.Type genericTypeInstance = genericType.MakeGenericType(typeof(TKey), typeof(TValue));
             // Each closed TKey/TValue pair resolves its own closed delegate type once, on first
             // use.
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyFilePath, GetTargetType(genericTypeInstance).FullName);
@@ -105,8 +104,7 @@ namespace IndexedDictionary
             paramValues0[3] = (@object is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)@object).Target : @object;
             // Asynchronous delegate invocation is supported only on .NET Framework; on other
             // runtimes BeginInvoke throws PlatformNotSupportedException.
-            System.IAsyncResult results = (System.IAsyncResult) m_privateObject.Invoke(@"BeginInvoke", paramTypes0, paramValues0);
-            return results;
+            return (System.IAsyncResult) m_privateObject.Invoke(@"BeginInvoke", paramTypes0, paramValues0);
         }
         #endregion
         

@@ -30,10 +30,9 @@ namespace IndexedDictionary
             // Please note that the reference to PrivateType is resolved using the funtion Type.GetType(string). 
             // Thus if the full assembly name is required.
             System.Type genericType = typeof(IndexedDictionary_Accessor<,>);
-            System.Type genericTypeInstance;
             // Closes the accessor over the test's TKey and TValue so GetTargetType can map it to
             // the matching closed target type, not the open generic.
-            genericTypeInstance = genericType.MakeGenericType(typeof(TKey), typeof(TValue));
+            System.Type genericTypeInstance = genericType.MakeGenericType(typeof(TKey), typeof(TValue));
             // A failure here surfaces as a TypeInitializationException on first use of this closed
             // accessor type, and the type then stays unusable for the rest of the test run.
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyFilePath, GetTargetType(genericTypeInstance).FullName);
@@ -107,8 +106,7 @@ namespace IndexedDictionary
                 object[] paramValues0 = new object[0];
                 // The unboxing cast throws if the target property ever returns something other
                 // than a bool.
-                bool results = (bool) m_privateObject.Invoke(@"get_ReplaceDuplicateKeys", paramTypes0, paramValues0);
-                return results;
+                return (bool) m_privateObject.Invoke(@"get_ReplaceDuplicateKeys", paramTypes0, paramValues0);
             }
         }
         #endregion
@@ -126,8 +124,7 @@ namespace IndexedDictionary
                 // Calling the get by invoking property function of kind public bool ThrowErrorOnInvalidRemove()
                 System.Type[]paramTypes0 = new System.Type[0];
                 object[] paramValues0 = new object[0];
-                bool results = (bool) m_privateObject.Invoke(@"get_ThrowErrorOnInvalidRemove", paramTypes0, paramValues0);
-                return results;
+                return (bool) m_privateObject.Invoke(@"get_ThrowErrorOnInvalidRemove", paramTypes0, paramValues0);
             }
         }
         #endregion
@@ -149,8 +146,7 @@ namespace IndexedDictionary
             // reflected method expects the real object, not the shadow. A null key is not a
             // BaseShadow and is passed as null.
             paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : (object)key;
-            bool results = (bool) m_privateObject.Invoke(@"Contains", paramTypes0, paramValues0);
-            return results;
+            return (bool) m_privateObject.Invoke(@"Contains", paramTypes0, paramValues0);
         }
         #endregion
         
@@ -246,8 +242,7 @@ namespace IndexedDictionary
             object[] paramValues0 = new object[1];
             paramTypes0[0] = GetTargetType((typeof(TKey)));
             paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : (object)key;
-            bool results = (bool) m_privateObject.Invoke(@"ContainsKey", paramTypes0, paramValues0);
-            return results;
+            return (bool) m_privateObject.Invoke(@"ContainsKey", paramTypes0, paramValues0);
         }
         #endregion
         
@@ -282,8 +277,7 @@ namespace IndexedDictionary
             paramValues0[0] = predicate;
             // The unboxing cast requires the target to return an int; the meaning of a no-match
             // result is set by the target.
-            int results = (int) m_privateObject.Invoke(@"GetIndex", paramTypes0, paramValues0);
-            return results;
+            return (int) m_privateObject.Invoke(@"GetIndex", paramTypes0, paramValues0);
         }
         #endregion
         #region Item
@@ -607,8 +601,7 @@ namespace IndexedDictionary
             {
                 // Reads the backing field directly, bypassing any logic in the public
                 // ReplaceDuplicateKeys getter.
-                bool result = ((bool)(m_privateObject.GetField(@"m_bReplaceDuplicateKeys")));
-                return result;
+                return (bool) m_privateObject.GetField(@"m_bReplaceDuplicateKeys");
             }
             set
             {
@@ -627,8 +620,7 @@ namespace IndexedDictionary
         {
             get
             {
-                bool result = ((bool)(m_privateObject.GetField(@"m_bThrowErrorOnInvalidRemove")));
-                return result;
+                return (bool) m_privateObject.GetField(@"m_bThrowErrorOnInvalidRemove");
             }
             set
             {
