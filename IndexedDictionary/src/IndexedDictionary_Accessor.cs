@@ -145,7 +145,7 @@ namespace IndexedDictionary
             // If the key is an accessor, its wrapped target is passed instead, because the
             // reflected method expects the real object, not the shadow. A null key is not a
             // BaseShadow and is passed as null.
-            paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : (object)key;
+            paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : key;
             return (bool) m_privateObject.Invoke(@"Contains", paramTypes0, paramValues0);
         }
         #endregion
@@ -164,8 +164,8 @@ namespace IndexedDictionary
             paramTypes0[1] = GetTargetType((typeof(TValue)));
             // Key and item are unwrapped the same way; both the types array and the values array
             // must stay in the same order as the target's parameters.
-            paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : (object)key;
-            paramValues0[1] = (item is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)item).Target : (object)item;
+            paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : key;
+            paramValues0[1] = (item is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)item).Target : item;
             m_privateObject.Invoke(@"Add", paramTypes0, paramValues0);
             return;
         }
@@ -187,8 +187,8 @@ namespace IndexedDictionary
             paramTypes0[1] = GetTargetType((typeof(TKey)));
             paramTypes0[2] = GetTargetType((typeof(TValue)));
             paramValues0[0] = index;
-            paramValues0[1] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : (object)key;
-            paramValues0[2] = (item is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)item).Target : (object)item;
+            paramValues0[1] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : key;
+            paramValues0[2] = (item is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)item).Target : item;
             m_privateObject.Invoke(@"AddAt", paramTypes0, paramValues0);
             return;
         }
@@ -222,7 +222,7 @@ namespace IndexedDictionary
             System.Type[]paramTypes0 = new System.Type[1];
             object[] paramValues0 = new object[1];
             paramTypes0[0] = GetTargetType((typeof(TKey)));
-            paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : (object)key;
+            paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : key;
             // Whether a missing key throws depends on the target's own settings, which this call
             // does not change.
             m_privateObject.Invoke(@"Remove", paramTypes0, paramValues0);
@@ -241,7 +241,7 @@ namespace IndexedDictionary
             System.Type[]paramTypes0 = new System.Type[1];
             object[] paramValues0 = new object[1];
             paramTypes0[0] = GetTargetType((typeof(TKey)));
-            paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : (object)key;
+            paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : key;
             return (bool) m_privateObject.Invoke(@"ContainsKey", paramTypes0, paramValues0);
         }
         #endregion
@@ -299,8 +299,8 @@ namespace IndexedDictionary
                 // (int, TValue) and the call cannot tell them apart.
                 paramTypes0[0] = GetTargetType((typeof(TKey)));
                 paramTypes0[1] = GetTargetType((typeof(TValue)));
-                paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : (object)key;
-                paramValues0[1] = (value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)value).Target : (object)value;
+                paramValues0[0] = (key is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)key).Target : key;
+                paramValues0[1] = (value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)value).Target : value;
                 m_privateObject.Invoke(@"set_Item", paramTypes0, paramValues0);
             }
         }
@@ -324,7 +324,7 @@ namespace IndexedDictionary
                 paramTypes0[0] = typeof(int);
                 paramTypes0[1] = GetTargetType((typeof(TValue)));
                 paramValues0[0] = index;
-                paramValues0[1] = (value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)value).Target : (object)value;
+                paramValues0[1] = (value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(object)value).Target : value;
                 m_privateObject.Invoke(@"set_Item", paramTypes0, paramValues0);
             }
         }
