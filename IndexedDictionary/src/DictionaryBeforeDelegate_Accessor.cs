@@ -17,17 +17,17 @@ namespace IndexedDictionary
         {
             // The type is resolved by full assembly name, the same way as the dictionary accessor,
             // so the two strings must stay in step.
-            string assemblyFilePath = @"IndexedDictionary, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null";
-            // The following line creates a PrivateType object using the file path of the assembly containing
+            string assemblyName = @"IndexedDictionary, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null";
+            // The following line creates a PrivateType object using the full name of the assembly containing
             // the class this accessor is designed to access thus the private objects. The type of this object
             // specifies the class name of the target private object this accessor is going to be associated with.
-            // Please note that the reference to PrivateType is resolved using the funtion Type.GetType(string). 
-            // Thus if the full assembly name is required.
+            // Please note that the reference to PrivateType is resolved using the function Type.GetType(string). 
+            // Thus the full assembly name is required.
             System.Type genericType = typeof(DictionaryBeforeDelegate_Accessor<,>);
             System.Type genericTypeInstance = genericType.MakeGenericType(typeof(TKey), typeof(TValue));
             // Each closed TKey/TValue pair resolves its own closed delegate type once, on first
             // use.
-            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyFilePath, GetTargetType(genericTypeInstance).FullName);
+            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyName, GetTargetType(genericTypeInstance).FullName);
         }
         
         /// <summary>

@@ -23,19 +23,19 @@ namespace IndexedDictionary
             // The full display name is needed because the type is resolved by name rather than by
             // a compile-time reference; changing the target assembly's name or version means
             // changing this string.
-            string assemblyFilePath = @"IndexedDictionary, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null";
-            // The following line creates a PrivateType object using the file path of the assembly containing
+            string assemblyName = @"IndexedDictionary, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null";
+            // The following line creates a PrivateType object using the full name of the assembly containing
             // the class this accessor is designed to access thus the private objects. The type of this object
             // specifies the class name of the target private object this accessor is going to be associated with.
-            // Please note that the reference to PrivateType is resolved using the funtion Type.GetType(string). 
-            // Thus if the full assembly name is required.
+            // Please note that the reference to PrivateType is resolved using the function Type.GetType(string). 
+            // Thus the full assembly name is required.
             System.Type genericType = typeof(IndexedDictionary_Accessor<,>);
             // Closes the accessor over the test's TKey and TValue so GetTargetType can map it to
             // the matching closed target type, not the open generic.
             System.Type genericTypeInstance = genericType.MakeGenericType(typeof(TKey), typeof(TValue));
             // A failure here surfaces as a TypeInitializationException on first use of this closed
             // accessor type, and the type then stays unusable for the rest of the test run.
-            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyFilePath, GetTargetType(genericTypeInstance).FullName);
+            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyName, GetTargetType(genericTypeInstance).FullName);
         }
         
         /// <summary>
