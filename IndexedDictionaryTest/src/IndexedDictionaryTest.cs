@@ -128,7 +128,7 @@ namespace IndexedDictionaryTest
             }
         }
 
-        #region Jobs
+        #region IndexedDictionary
         [TestMethod]
         public void IndexedDictionaryCreateTest()
         {
