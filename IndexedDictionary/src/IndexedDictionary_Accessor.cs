@@ -564,22 +564,19 @@ namespace IndexedDictionary
                 // Reads the field itself, not a copy, so changes made to the returned list change
                 // the target's internal key list.
                 object result = m_privateObject.GetField(@"m_col");
-                System.Type wrapperType;
-                wrapperType = typeof(System.Collections.Generic.List<TKey>);
+                System.Type wrapperType = typeof(System.Collections.Generic.List<TKey>);
                 // List<TKey> never derives from BaseShadow, so this branch does not run for this
                 // field and the raw list is returned.
                 if (wrapperType.IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
                 {
-                    System.Reflection.MethodInfo methodInfo;
-                    object[] args;
                     // For a type that does derive from BaseShadow, its static AttachShadow would
                     // wrap the raw value in an accessor.
-                    methodInfo = wrapperType.GetMethod(@"AttachShadow");
-                    args = new object[1];
+                    System.Reflection.MethodInfo methodInfo = wrapperType.GetMethod(@"AttachShadow");
+                    object[] args = new object[1];
                     args[0] = result;
                     result = methodInfo.Invoke(null, args);
                 }
-                return ((System.Collections.Generic.List<TKey>)(result));
+                return (System.Collections.Generic.List<TKey>) result;
             }
             set
             {
