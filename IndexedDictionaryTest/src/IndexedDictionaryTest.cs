@@ -88,12 +88,12 @@ namespace IndexedDictionaryTest
         public void IndexedDictionaryFindKeyTest()
         {
             IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
-            int testItemNum = 10;
+            int valueFactor = 10;
             string KEY_STRING = "key";
             
             for (int i = 0; i < 100; ++i)
             {
-                dic.Add(KEY_STRING + i, i * testItemNum);
+                dic.Add(KEY_STRING + i, i * valueFactor);
             }
 
             for (int i = 0; i < 100; ++i)
@@ -102,7 +102,7 @@ namespace IndexedDictionaryTest
                 // 10.
                 string key = dic.GetKeyByIndex(i);
                 Assert.AreEqual(key, KEY_STRING + i);
-                Assert.AreEqual(dic[key], i * testItemNum);
+                Assert.AreEqual(dic[key], i * valueFactor);
             }
         }
 
@@ -110,12 +110,12 @@ namespace IndexedDictionaryTest
         public void IndexedDictionaryFindIndexByKeyTest()
         {
             IndexedDictionary<string, int> dic = new IndexedDictionary<string, int>();
-            int testItemNum = 10;
+            int valueFactor = 10;
             string KEY_STRING = "key";
             
             for (int i = 0; i < 100; ++i)
             {
-                dic.Add(KEY_STRING + i, i * testItemNum);
+                dic.Add(KEY_STRING + i, i * valueFactor);
             }
 
             for (int testParam = 0; testParam < 100; ++testParam)
@@ -124,7 +124,7 @@ namespace IndexedDictionaryTest
                 // one key that matches.
                 int itemIndex = dic.GetIndex(s => s == KEY_STRING + testParam);
                 Assert.AreEqual(dic.GetKeyByIndex(itemIndex), KEY_STRING + testParam);
-                Assert.AreEqual(dic[itemIndex], testParam * testItemNum);
+                Assert.AreEqual(dic[itemIndex], testParam * valueFactor);
             }
         }
 
